@@ -54,11 +54,12 @@ namespace World_Wide_Earth
         {
             try
             {
-                // Only a missing native library is tolerated here. The window then opens without
-                // animation, and the description is still filled in.
+                // A missing native library or entry point is tolerated here. The window then opens
+                // without animation, and the description is still filled in.
                 WinAPI.AnimateWindow(this.Handle, animationTime, flags);
             }
             catch (DllNotFoundException) { }
+            catch (EntryPointNotFoundException) { }
             Description.Text = AssemblyDescription;
 
         }
