@@ -39,6 +39,7 @@ namespace World_Wide_Earth
                 WinAPI.AnimateWindow(this.Handle, animationTime, flags);
             }
             catch (DllNotFoundException) { }
+            catch (EntryPointNotFoundException) { }
             getHistory();
             if (historyTreeView.Nodes.Count == 0)
             {
@@ -117,12 +118,11 @@ namespace World_Wide_Earth
         private void RemoveSelectedBtn_Click(object sender, EventArgs e)
         {
             deleteHis();
-            Main.AddressBar.Items.Remove(historyTreeView.SelectedNode);
         }
 
         /// <summary>
-        /// Removes the selected node and the first item element whose url equals its Text, then
-        /// saves. Does nothing when no node is selected.
+        /// Removes the selected node, its url from the address bar and the first item element whose
+        /// url equals its Text, then saves. Does nothing when no node is selected.
         /// </summary>
         private void deleteHis()
         {
@@ -148,6 +148,7 @@ namespace World_Wide_Earth
                         break;
                     }
                 }
+                Main.AddressBar.Items.Remove(historyTreeView.SelectedNode.Text);
                 historyTreeView.SelectedNode.Remove();
                 doc.Save(SettingsPath + "\\Settings\\History.xml");
                 return;
@@ -201,7 +202,6 @@ namespace World_Wide_Earth
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             deleteHis();
-            Main.AddressBar.Items.Remove(historyTreeView.SelectedNode);
         }
         #endregion
 
