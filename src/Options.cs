@@ -97,6 +97,10 @@ namespace World_Wide_Earth
             {
                 //Do Nothing
             }
+            catch (System.EntryPointNotFoundException)
+            {
+                //Do Nothing
+            }
 
             Global.Plugins.FindPlugins(Application.StartupPath + @"\Plugins");
             foreach (World_Wide_Earth.Types.AvailablePlugin v in Global.Plugins.AvailablePlugins)
@@ -236,6 +240,7 @@ namespace World_Wide_Earth
             {
                 Main.SetXml.DocumentElement.ChildNodes[Main.SettingsThemeNum].Attributes[0].Value = ThemeList.SelectedIndex.ToString();
                 Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPluginName].InnerText = ThemeList.SelectedItem.ToString();
+                ApplyBtn.Enabled = true;
                 World_Wide_Earth.Types.AvailablePlugin M = Global.Plugins.AvailablePlugins.Find(ThemeList.SelectedItem.ToString());
                 if (M != null)
                 {
