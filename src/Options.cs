@@ -112,7 +112,7 @@ namespace World_Wide_Earth
             if (File.Exists(SettingsPath + @"\Settings\Settings.xml"))
             {
                 ThemeNum = Convert.ToInt32(Main.SetXml.DocumentElement.ChildNodes[Main.SettingsThemeNum].Attributes[0].Value, 10);
-                if (ThemeNum != 0)
+                if (ThemeNum >= 0)
                 {
                     ThemeList.SelectedIndex = ThemeNum;
                 }

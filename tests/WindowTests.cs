@@ -108,5 +108,11 @@ public class WindowTests : Ui
         Assert.Equal("Blue Theme", Setting("PluginName").InnerText);
         Assert.Equal(Color.SteelBlue.ToArgb(), ((Bitmap)Get<Button>(main, "BackBtn").Image).GetPixel(0, 0).ToArgb());
         Assert.Equal(Color.SteelBlue.ToArgb(), ((Bitmap)Get<Button>(main, "AddTabBtn").Image).GetPixel(0, 0).ToArgb());
+
+        options.Close();
+        main.Close();
+        main = Start();
+        Assert.Equal(Color.SteelBlue.ToArgb(), ((Bitmap)Get<Button>(main, "BackBtn").Image).GetPixel(0, 0).ToArgb());
+        Assert.Equal("Blue Theme", Get<ComboBox>(Open<Options>(), "ThemeList").SelectedItem);
     }
 }
