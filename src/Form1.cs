@@ -258,6 +258,7 @@ namespace World_Wide_Earth
                 webbrowser1.TabPages.RemoveAt(index);
                 I = I - 1;
                 webbrowser1.SelectedIndex = Math.Min(index, I);
+                webbrowser1_SelectedIndexChanged(this, EventArgs.Empty);
             }
         }
         #endregion

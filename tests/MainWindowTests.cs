@@ -76,9 +76,15 @@ public class MainWindowTests : Ui
         Assert.Equal(1, main.webbrowser1.SelectedIndex);
         Assert.Equal("http://www.google.com/", Browser(main).Url.ToString());
 
+        string page = Page("Second Tab");
+        Browser(main).Navigate(page);
+        main.webbrowser1.SelectedIndex = 0;
+        Assert.Equal("http://www.google.com/", main.AddressBar.Text);
+
         Click(main, "CloseTabBtn");
         Assert.Equal(1, main.webbrowser1.TabCount);
         Assert.Equal(0, main.I);
+        Assert.Equal(page, main.AddressBar.Text);
         Click(main, "CloseTabBtn");
         Assert.Equal(1, main.webbrowser1.TabCount);
         Assert.Equal(0, main.I);
