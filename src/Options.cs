@@ -112,7 +112,7 @@ namespace World_Wide_Earth
             if (File.Exists(SettingsPath + @"\Settings\Settings.xml"))
             {
                 ThemeNum = Convert.ToInt32(Main.SetXml.DocumentElement.ChildNodes[Main.SettingsThemeNum].Attributes[0].Value, 10);
-                if (ThemeNum >= 0)
+                if (ThemeNum >= 0 && ThemeNum < ThemeList.Items.Count)
                 {
                     ThemeList.SelectedIndex = ThemeNum;
                 }
@@ -270,29 +270,29 @@ namespace World_Wide_Earth
         {
             string s = NewPassTxt.Text;
 
-            if (s.Length == 0)
+            if (s.Length < 3)
             {
                 PassStrengthProg.Value = 0;
             }
-            if (s.Length == 3)
+            if (s.Length >= 3)
             {
                 PassStrengthProg.Value = 20;
 
             }
-            if (s.Length == 6)
+            if (s.Length >= 6)
             {
                 PassStrengthProg.Value = 40;
 
             }
-            if (s.Length == 9)
+            if (s.Length >= 9)
             {
                 PassStrengthProg.Value = 60;
             }
-            if (s.Length == 12)
+            if (s.Length >= 12)
             {
                 PassStrengthProg.Value = 80;
             }
-            if (s.Length == 15)
+            if (s.Length >= 15)
             {
                 PassStrengthProg.Value = 100;
             }
@@ -339,9 +339,9 @@ namespace World_Wide_Earth
                 {
                     Main.SetXml.DocumentElement.ChildNodes[Main.SettingsHomePage].InnerText = HomePageTxt.Text;
                 }
-                if (Conf.Text != "" && Conf.Text == NewPassTxt.Text && OldPassTxt.Text == Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText && Conf.Text != Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText)
+                if (Conf.Text != "" && Conf.Text == NewPassTxt.Text && Password.Matches(OldPassTxt.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText) && !Password.Matches(Conf.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText))
                 {
-                    Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText = Conf.Text;
+                    Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText = Password.Hash(Conf.Text);
                 }
                 Main.SetXml.Save(SettingsPath + @"\Settings\Settings.xml");
                 ApplyBtn.Enabled = false;
@@ -368,7 +368,7 @@ namespace World_Wide_Earth
             {
                 XmlDocument doc = new XmlDocument();
                 XmlElement element = doc.CreateElement("item");
-                if (SiteAddress.Text.Contains("http://"))
+                if (SiteAddress.Text.Contains("://"))
                 {
                     element.SetAttribute("url", SiteAddress.Text);
                     this.listBox1.Items.Add(SiteAddress.Text);
@@ -420,12 +420,12 @@ namespace World_Wide_Earth
                             break;
                         }
                     }
+                    doc.Save(SettingsPath + @"\Settings\Sites.xml");
                 }
                 else
                 {
                     c.NewSites();
                 }
-                doc.Save(SettingsPath + @"\Settings\Sites.xml");
             }
 
         }
@@ -527,8 +527,8 @@ namespace World_Wide_Earth
         private void tabPage5_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.DrawString("Current Page Information", new Font("Microsoft Sans Serif", 16, FontStyle.Bold), new SolidBrush(Color.Black), 21, 13);
-            g.Dispose();
+            using (Font font = new Font("Microsoft Sans Serif", 16, FontStyle.Bold))
+                g.DrawString("Current Page Information", font, Brushes.Black, 21, 13);
         }
 
         //Password Error Check
@@ -540,7 +540,7 @@ namespace World_Wide_Earth
             }
             else
             {
-                this.errorProvider1.Dispose();
+                this.errorProvider1.SetError(this.Conf, "");
                 ApplyBtn.Enabled = true;
             }
         }

@@ -32,15 +32,17 @@ public class PasswordTests : Ui
         Click(options, "AddSiteBtn");
         options.SiteAddress.Text = "http://other.example";
         Click(options, "AddSiteBtn");
+        options.SiteAddress.Text = "https://secure.example";
+        Click(options, "AddSiteBtn");
         options.SiteAddress.Text = "";
         Assert.Equal("Site adress missing", Dismiss(() => Click(options, "AddSiteBtn")));
-        Assert.Equal(new[] { "http://blocked.example", "http://other.example" }, Urls("Sites.xml"));
-        Assert.Equal(new[] { "http://blocked.example", "http://other.example" }, options.listBox1.Items.Cast<string>());
+        Assert.Equal(new[] { "http://blocked.example", "http://other.example", "https://secure.example" }, Urls("Sites.xml"));
+        Assert.Equal(new[] { "http://blocked.example", "http://other.example", "https://secure.example" }, options.listBox1.Items.Cast<string>());
 
         options.listBox1.SelectedIndex = 0;
         Click(options, "RemoveSiteBtn");
-        Assert.Equal(new[] { "http://other.example" }, Urls("Sites.xml"));
-        Assert.Equal(new[] { "http://other.example" }, options.listBox1.Items.Cast<string>());
+        Assert.Equal(new[] { "http://other.example", "https://secure.example" }, Urls("Sites.xml"));
+        Assert.Equal(new[] { "http://other.example", "https://secure.example" }, options.listBox1.Items.Cast<string>());
 
         Click(options, "UnlockBtn");
         Assert.False(options.SiteAddress.Enabled || options.listBox1.Enabled || options.AddSiteBtn.Enabled || options.RemoveSiteBtn.Enabled);

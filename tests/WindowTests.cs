@@ -46,7 +46,15 @@ public class WindowTests : Ui
 
         Get<TextBox>(options, "Conf").Text = "secret";
         Click(options, "ApplyBtn");
-        Assert.Equal("secret", Setting("Password").InnerText);
+        string saved = Setting("Password").InnerText;
+        Assert.NotEqual("", saved);
+        Assert.DoesNotContain("secret", saved);
+
+        Get<TextBox>(options, "OldPassTxt").Text = "secret";
+        Get<TextBox>(options, "NewPassTxt").Text = "other";
+        Get<TextBox>(options, "Conf").Text = "other";
+        Click(options, "ApplyBtn");
+        Assert.NotEqual(saved, Setting("Password").InnerText);
     }
 
     [Fact]
@@ -114,5 +122,17 @@ public class WindowTests : Ui
         main = Start();
         Assert.Equal(Color.SteelBlue.ToArgb(), ((Bitmap)Get<Button>(main, "BackBtn").Image).GetPixel(0, 0).ToArgb());
         Assert.Equal("Blue Theme", Get<ComboBox>(Open<Options>(), "ThemeList").SelectedItem);
+    }
+
+    [Fact]
+    public void OptionsOpensWhenTheSavedThemeIsNoLongerInstalled()
+    {
+        Start().Close();
+        string file = System.IO.Path.Combine(Settings, "Settings.xml");
+        System.IO.File.WriteAllText(file, System.IO.File.ReadAllText(file).Replace("num=\"2\"", "num=\"7\""));
+        Start();
+        Options options = Open<Options>();
+        Assert.Equal(-1, Get<ComboBox>(options, "ThemeList").SelectedIndex);
+        Assert.Equal("http://www.google.com", Get<TextBox>(options, "HomePageTxt").Text);
     }
 }
