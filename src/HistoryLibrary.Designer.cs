@@ -76,6 +76,7 @@ namespace World_Wide_Earth
 			this.historyTreeView.Size = new System.Drawing.Size( 408, 290 );
 			this.historyTreeView.TabIndex = 2;
 			this.historyTreeView.NodeMouseHover += new System.Windows.Forms.TreeNodeMouseHoverEventHandler( this.historyTreeView_NodeMouseHover );
+			this.historyTreeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler( this.historyTreeView_NodeMouseClick );
 			// 
 			// histContextMenu
 			// 

@@ -122,7 +122,8 @@ namespace World_Wide_Earth
 
         /// <summary>
         /// Removes the selected node, its url from the address bar and the first item element whose
-        /// url equals its Text, then saves. Does nothing when no node is selected.
+        /// url equals its Text, then saves; a site group's node takes every entry under it. Does
+        /// nothing when no node is selected.
         /// </summary>
         private void deleteHis()
         {
@@ -138,6 +139,18 @@ namespace World_Wide_Earth
 
                 XmlElement root = doc.DocumentElement;
 
+                if (historyTreeView.SelectedNode.Parent == null)
+                {
+                    for (int i = root.ChildNodes.Count - 1; i >= 0; i--)
+                    {
+                        string url = ((XmlElement)root.ChildNodes[i]).GetAttribute("url");
+                        if (historyTreeView.SelectedNode.Nodes.ContainsKey(url))
+                        {
+                            root.RemoveChild(root.ChildNodes[i]);
+                            Main.AddressBar.Items.Remove(url);
+                        }
+                    }
+                }
                 foreach (XmlElement element in root.ChildNodes)
                 {
                     if (element.GetAttribute("url").Equals(historyTreeView.SelectedNode.Text))
@@ -210,6 +223,7 @@ namespace World_Wide_Earth
         {
             try
             {
+                string url = historyTreeView.SelectedNode.Text;
                 TabPage newpage = new TabPage();
                 GeckoWebBrowser newGecko = new GeckoWebBrowser();
 
@@ -229,7 +243,7 @@ namespace World_Wide_Earth
                 Main.I = Main.I + 1;
                 Main.webbrowser1.SelectedIndex = Main.I;
                 Main.webbrowser1.SelectedTab.Controls.Add(newGecko);
-                ((GeckoWebBrowser)Main.webbrowser1.SelectedTab.Controls[0]).Navigate(historyTreeView.SelectedNode.Text);
+                ((GeckoWebBrowser)Main.webbrowser1.SelectedTab.Controls[0]).Navigate(url);
             }
             catch (Exception) { }
         }
@@ -239,11 +253,12 @@ namespace World_Wide_Earth
         private void openInNewWindowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try{
+            string url = historyTreeView.SelectedNode.Text;
             // Relies on a new Form1 having a selected tab whose first control is a browser once
             // shown.
             Form1 frm1 = new Form1();
             frm1.Show();
-            ((GeckoWebBrowser)frm1.webbrowser1.SelectedTab.Controls[0]).Navigate(historyTreeView.SelectedNode.Text);
+            ((GeckoWebBrowser)frm1.webbrowser1.SelectedTab.Controls[0]).Navigate(url);
             }
             catch (Exception) { }
         }
@@ -259,6 +274,17 @@ namespace World_Wide_Earth
                 HistoryText.SetToolTip(historyTreeView, e.Node.Tag.ToString());
             }
             catch (Exception) { }
+        }
+        #endregion
+
+        #region TreeNodes mouse click event
+        /// <summary>
+        /// A right click selects its node, so the context menu acts on the node it was opened on.
+        /// </summary>
+        private void historyTreeView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                historyTreeView.SelectedNode = e.Node;
         }
         #endregion
 

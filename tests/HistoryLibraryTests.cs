@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using World_Wide_Earth;
 using Xunit;
@@ -47,8 +48,13 @@ public class HistoryLibraryTests : Ui
     public void DeleteAndRemoveAllReachTheFileAndTheAddressBar()
     {
         Form1 main = Start();
-        TreeView tree = Visit(main, "http://a.example/one", "http://a.example/two");
+        TreeView tree = Visit(main, "http://a.example/one", "http://a.example/two", "http://b.example/one", "http://b.example/two");
         HistoryLibrary library = (HistoryLibrary)Application.OpenForms["HistoryLibrary"];
+
+        tree.SelectedNode = tree.Nodes["b.example"];
+        Click(library, "RemoveSelectedBtn");
+        Assert.Equal(new[] { "http://www.google.com/", "http://a.example/one", "http://a.example/two" }, Urls("History.xml"));
+        Assert.DoesNotContain("http://b.example/two", main.AddressBar.Items.Cast<string>());
 
         tree.SelectedNode = tree.Nodes["a.example"].Nodes[0];
         Click(library, "RemoveSelectedBtn");
@@ -56,7 +62,8 @@ public class HistoryLibraryTests : Ui
         Assert.DoesNotContain("http://a.example/one", main.AddressBar.Items.Cast<string>());
         Assert.Contains("http://a.example/two", main.AddressBar.Items.Cast<string>());
 
-        tree.SelectedNode = tree.Nodes["a.example"].Nodes[0];
+        tree.SelectedNode = tree.Nodes["www.google.com"];
+        typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(tree.Nodes["a.example"].Nodes[0], MouseButtons.Right, 1, 0, 0) });
         Get<ToolStripMenuItem>(library, "deleteToolStripMenuItem").PerformClick();
         Assert.Equal(new[] { "http://www.google.com/" }, Urls("History.xml"));
         Assert.Equal(new[] { "http://www.google.com/" }, main.AddressBar.Items.Cast<string>());
