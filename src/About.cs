@@ -149,10 +149,6 @@ namespace World_Wide_Earth
                     1,
                     154);
             }
-
-            
-
-            g.Dispose();
         }
         #endregion
 
