@@ -143,7 +143,7 @@ namespace World_Wide_Earth
             this.ClearBrowsingDataCheck.TabIndex = 7;
             this.ClearBrowsingDataCheck.Text = "Delete Browsing History on Exit";
             this.ClearBrowsingDataCheck.UseVisualStyleBackColor = true;
-            this.ClearBrowsingDataCheck.CheckedChanged += new System.EventHandler(this.SuppressJavaCheck_CheckedChanged);
+            this.ClearBrowsingDataCheck.CheckedChanged += new System.EventHandler(this.ClearBrowsingDataCheck_CheckedChanged);
             // 
             // pictureBox1
             // 
@@ -667,7 +667,7 @@ namespace World_Wide_Earth
             this.ThemeList.Name = "ThemeList";
             this.ThemeList.Size = new System.Drawing.Size(322, 21);
             this.ThemeList.TabIndex = 6;
-            this.ThemeList.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_1);
+            this.ThemeList.SelectedIndexChanged += new System.EventHandler(this.ThemeList_SelectedIndexChanged);
             // 
             // GlassChk
             // 

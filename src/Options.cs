@@ -205,7 +205,7 @@ namespace World_Wide_Earth
         }
 
         //Delete browsing history on exit
-        private void SuppressJavaCheck_CheckedChanged(object sender, EventArgs e)
+        private void ClearBrowsingDataCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (File.Exists(SettingsPath + @"\Settings\Settings.xml"))
             {
@@ -234,7 +234,7 @@ namespace World_Wide_Earth
         }
 
         //Themes
-        private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void ThemeList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (File.Exists(SettingsPath + @"\Settings\Settings.xml"))
             {
