@@ -37,8 +37,8 @@ namespace World_Wide_Earth
             this.PassStrengthLbl = new System.Windows.Forms.Label();
             this.PassStrengthProg = new System.Windows.Forms.ProgressBar();
             this.ShowCharCheck = new System.Windows.Forms.CheckBox();
-            this.Conf = new System.Windows.Forms.TextBox();
-            this.ConfirmPassTxt = new System.Windows.Forms.Label();
+            this.ConfirmPassTxt = new System.Windows.Forms.TextBox();
+            this.ConfirmPassLbl = new System.Windows.Forms.Label();
             this.NewPassTxt = new System.Windows.Forms.TextBox();
             this.NewPassLbl = new System.Windows.Forms.Label();
             this.OldPassTxt = new System.Windows.Forms.TextBox();
@@ -161,8 +161,8 @@ namespace World_Wide_Earth
             this.WebPassBox.Controls.Add(this.PassStrengthLbl);
             this.WebPassBox.Controls.Add(this.PassStrengthProg);
             this.WebPassBox.Controls.Add(this.ShowCharCheck);
-            this.WebPassBox.Controls.Add(this.Conf);
             this.WebPassBox.Controls.Add(this.ConfirmPassTxt);
+            this.WebPassBox.Controls.Add(this.ConfirmPassLbl);
             this.WebPassBox.Controls.Add(this.NewPassTxt);
             this.WebPassBox.Controls.Add(this.NewPassLbl);
             this.WebPassBox.Controls.Add(this.OldPassTxt);
@@ -201,23 +201,23 @@ namespace World_Wide_Earth
             this.ShowCharCheck.UseVisualStyleBackColor = true;
             this.ShowCharCheck.Click += new System.EventHandler(this.ShowCharCheck_Click);
             // 
-            // Conf
-            // 
-            this.Conf.Location = new System.Drawing.Point(15, 139);
-            this.Conf.Name = "Conf";
-            this.Conf.Size = new System.Drawing.Size(326, 20);
-            this.Conf.TabIndex = 5;
-            this.Conf.UseSystemPasswordChar = true;
-            this.Conf.TextChanged += new System.EventHandler(this.Conf_TextChanged);
-            // 
             // ConfirmPassTxt
             // 
-            this.ConfirmPassTxt.AutoSize = true;
-            this.ConfirmPassTxt.Location = new System.Drawing.Point(12, 123);
+            this.ConfirmPassTxt.Location = new System.Drawing.Point(15, 139);
             this.ConfirmPassTxt.Name = "ConfirmPassTxt";
-            this.ConfirmPassTxt.Size = new System.Drawing.Size(119, 13);
-            this.ConfirmPassTxt.TabIndex = 4;
-            this.ConfirmPassTxt.Text = "Confirm New Password:";
+            this.ConfirmPassTxt.Size = new System.Drawing.Size(326, 20);
+            this.ConfirmPassTxt.TabIndex = 5;
+            this.ConfirmPassTxt.UseSystemPasswordChar = true;
+            this.ConfirmPassTxt.TextChanged += new System.EventHandler(this.ConfirmPassTxt_TextChanged);
+            // 
+            // ConfirmPassLbl
+            // 
+            this.ConfirmPassLbl.AutoSize = true;
+            this.ConfirmPassLbl.Location = new System.Drawing.Point(12, 123);
+            this.ConfirmPassLbl.Name = "ConfirmPassLbl";
+            this.ConfirmPassLbl.Size = new System.Drawing.Size(119, 13);
+            this.ConfirmPassLbl.TabIndex = 4;
+            this.ConfirmPassLbl.Text = "Confirm New Password:";
             // 
             // NewPassTxt
             // 
@@ -773,8 +773,8 @@ namespace World_Wide_Earth
         private System.Windows.Forms.Label PassStrengthLbl;
         private System.Windows.Forms.ProgressBar PassStrengthProg;
         private System.Windows.Forms.CheckBox ShowCharCheck;
-        private System.Windows.Forms.TextBox Conf;
-        private System.Windows.Forms.Label ConfirmPassTxt;
+        private System.Windows.Forms.TextBox ConfirmPassTxt;
+        private System.Windows.Forms.Label ConfirmPassLbl;
         private System.Windows.Forms.TextBox NewPassTxt;
         private System.Windows.Forms.Label NewPassLbl;
         private System.Windows.Forms.TextBox OldPassTxt;

@@ -306,7 +306,7 @@ namespace World_Wide_Earth
 
                 OldPassTxt.UseSystemPasswordChar = false;
                 NewPassTxt.UseSystemPasswordChar = false;
-                Conf.UseSystemPasswordChar = false;
+                ConfirmPassTxt.UseSystemPasswordChar = false;
             }
             else
             {
@@ -314,7 +314,7 @@ namespace World_Wide_Earth
 
                 OldPassTxt.UseSystemPasswordChar = true;
                 NewPassTxt.UseSystemPasswordChar = true;
-                Conf.UseSystemPasswordChar = true;
+                ConfirmPassTxt.UseSystemPasswordChar = true;
             }
         }
 
@@ -339,9 +339,9 @@ namespace World_Wide_Earth
                 {
                     Main.SetXml.DocumentElement.ChildNodes[Main.SettingsHomePage].InnerText = HomePageTxt.Text;
                 }
-                if (Conf.Text != "" && Conf.Text == NewPassTxt.Text && Password.Matches(OldPassTxt.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText) && !Password.Matches(Conf.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText))
+                if (ConfirmPassTxt.Text != "" && ConfirmPassTxt.Text == NewPassTxt.Text && Password.Matches(OldPassTxt.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText) && !Password.Matches(ConfirmPassTxt.Text, Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText))
                 {
-                    Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText = Password.Hash(Conf.Text);
+                    Main.SetXml.DocumentElement.ChildNodes[Main.SettingsPassword].InnerText = Password.Hash(ConfirmPassTxt.Text);
                 }
                 Main.SetXml.Save(SettingsPath + @"\Settings\Settings.xml");
                 ApplyBtn.Enabled = false;
@@ -532,15 +532,15 @@ namespace World_Wide_Earth
         }
 
         //Password Error Check
-        private void Conf_TextChanged(object sender, EventArgs e)
+        private void ConfirmPassTxt_TextChanged(object sender, EventArgs e)
         {
-            if (Conf.Text != NewPassTxt.Text)
+            if (ConfirmPassTxt.Text != NewPassTxt.Text)
             {
-                this.errorProvider1.SetError(this.Conf, "Passwords do not match.");
+                this.errorProvider1.SetError(this.ConfirmPassTxt, "Passwords do not match.");
             }
             else
             {
-                this.errorProvider1.SetError(this.Conf, "");
+                this.errorProvider1.SetError(this.ConfirmPassTxt, "");
                 ApplyBtn.Enabled = true;
             }
         }

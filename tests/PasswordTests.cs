@@ -11,7 +11,7 @@ public class PasswordTests : Ui
         Start();
         Options options = Open<Options>();
         Get<TextBox>(options, "NewPassTxt").Text = "secret";
-        Get<TextBox>(options, "Conf").Text = "secret";
+        Get<TextBox>(options, "ConfirmPassTxt").Text = "secret";
         Click(options, "ApplyBtn");
 
         Click(options, "UnlockBtn");

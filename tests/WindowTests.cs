@@ -33,18 +33,18 @@ public class WindowTests : Ui
         Get<TextBox>(options, "HomePageTxt").Text = "http://home.example/";
         Get<TextBox>(options, "OldPassTxt").Text = "wrong";
         Get<TextBox>(options, "NewPassTxt").Text = "secret";
-        Get<TextBox>(options, "Conf").Text = "secret";
+        Get<TextBox>(options, "ConfirmPassTxt").Text = "secret";
         Click(options, "ApplyBtn");
         Assert.Equal("http://home.example/", Setting("HomePage").InnerText);
         Assert.Equal("", Setting("Password").InnerText);
 
         Get<TextBox>(options, "OldPassTxt").Text = "";
-        Get<TextBox>(options, "Conf").Text = "secreT";
+        Get<TextBox>(options, "ConfirmPassTxt").Text = "secreT";
         Get<TextBox>(options, "HomePageTxt").Text = "http://home2.example/";
         Click(options, "ApplyBtn");
         Assert.Equal("", Setting("Password").InnerText);
 
-        Get<TextBox>(options, "Conf").Text = "secret";
+        Get<TextBox>(options, "ConfirmPassTxt").Text = "secret";
         Click(options, "ApplyBtn");
         string saved = Setting("Password").InnerText;
         Assert.NotEqual("", saved);
@@ -52,7 +52,7 @@ public class WindowTests : Ui
 
         Get<TextBox>(options, "OldPassTxt").Text = "secret";
         Get<TextBox>(options, "NewPassTxt").Text = "other";
-        Get<TextBox>(options, "Conf").Text = "other";
+        Get<TextBox>(options, "ConfirmPassTxt").Text = "other";
         Click(options, "ApplyBtn");
         Assert.NotEqual(saved, Setting("Password").InnerText);
     }
