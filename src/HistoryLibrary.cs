@@ -81,15 +81,15 @@ namespace World_Wide_Earth
                     foreach (XmlElement element in doc.DocumentElement.ChildNodes)
                     {
                         Uri l = new Uri(element.GetAttribute("url"));
-                        if (!historyTreeView.Nodes.ContainsKey(l.Host.ToString()))
+                        if (!historyTreeView.Nodes.ContainsKey(l.Host))
                         {
-                            historyTreeView.Nodes.Add(l.Host.ToString(), l.Host.ToString(), 0, 0);
+                            historyTreeView.Nodes.Add(l.Host, l.Host, 0, 0);
                         }
                         TreeNode node1 = new TreeNode(element.GetAttribute("url"), 3, 3);
                         node1.Tag = element.GetAttribute("url") + "\nLast Visited: " + element.GetAttribute("lastVisited");
                         node1.Name = element.GetAttribute("url");
                         node1.ContextMenuStrip = histContextMenu;
-                        historyTreeView.Nodes[l.Host.ToString()].Nodes.Add(node1);
+                        historyTreeView.Nodes[l.Host].Nodes.Add(node1);
                     }
                 }
                 else

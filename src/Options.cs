@@ -321,9 +321,7 @@ namespace World_Wide_Earth
         //Apply New Home Page
         private void HomePageTxt_TextChanged(object sender, EventArgs e)
         {
-            string var = "";
-            var = Main.SetXml.DocumentElement.ChildNodes[Main.SettingsHomePage].InnerText;
-            if (HomePageTxt.Text != var)
+            if (HomePageTxt.Text != Main.SetXml.DocumentElement.ChildNodes[Main.SettingsHomePage].InnerText)
             {
                 this.ApplyBtn.Enabled = true;
             }
